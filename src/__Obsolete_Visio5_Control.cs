@@ -21,6 +21,7 @@ namespace Visio
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void old_Paste();
         
         /// <summary>
@@ -29,18 +30,22 @@ namespace Visio
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void old_PasteSpecial([System.Runtime.InteropServices.InAttribute()] System.Int16 Format);
         
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern Visio.IVShape DrawLine([System.Runtime.InteropServices.InAttribute()] double xBegin, [System.Runtime.InteropServices.InAttribute()] double yBegin, [System.Runtime.InteropServices.InAttribute()] double xEnd, [System.Runtime.InteropServices.InAttribute()] double yEnd);
         
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern Visio.IVShape DrawRectangle([System.Runtime.InteropServices.InAttribute()] double x1, [System.Runtime.InteropServices.InAttribute()] double y1, [System.Runtime.InteropServices.InAttribute()] double x2, [System.Runtime.InteropServices.InAttribute()] double y2);
         
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern Visio.IVShape DrawOval([System.Runtime.InteropServices.InAttribute()] double x1, [System.Runtime.InteropServices.InAttribute()] double y1, [System.Runtime.InteropServices.InAttribute()] double x2, [System.Runtime.InteropServices.InAttribute()] double y2);
         
         /// <summary>
@@ -49,13 +54,16 @@ namespace Visio
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(9)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern Visio.IVShape Drop([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object ObjectToDrop, [System.Runtime.InteropServices.InAttribute()] double xPos, [System.Runtime.InteropServices.InAttribute()] double yPos);
         
         [System.Runtime.InteropServices.DispIdAttribute(12)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern Visio.IVShape AddGuide([System.Runtime.InteropServices.InAttribute()] System.Int16 Type, [System.Runtime.InteropServices.InAttribute()] double xPos, [System.Runtime.InteropServices.InAttribute()] double yPos);
         
         [System.Runtime.InteropServices.DispIdAttribute(15)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void Print();
         
         /// <summary>
@@ -63,18 +71,22 @@ namespace Visio
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(17)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern Visio.IVShape Import([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
         
         [System.Runtime.InteropServices.DispIdAttribute(18)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void Export([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
         
         /// <summary>
         /// fRenumberPages is a 16-bit flag passed straight to the server.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(21)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void Delete([System.Runtime.InteropServices.InAttribute()] System.Int16 fRenumberPages);
         
         [System.Runtime.InteropServices.DispIdAttribute(22)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void CenterDrawing();
         
         /// <summary>
@@ -84,6 +96,7 @@ namespace Visio
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(25)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern Visio.IVShape DrawSpline([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array xyArray, [System.Runtime.InteropServices.InAttribute()] double Tolerance, [System.Runtime.InteropServices.InAttribute()] System.Int16 Flags);
         
         /// <summary>
@@ -92,6 +105,7 @@ namespace Visio
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(26)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern Visio.IVShape DrawBezier([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array xyArray, [System.Runtime.InteropServices.InAttribute()] System.Int16 degree, [System.Runtime.InteropServices.InAttribute()] System.Int16 Flags);
         
         /// <summary>
@@ -100,18 +114,22 @@ namespace Visio
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(27)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern Visio.IVShape DrawPolyline([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array xyArray, [System.Runtime.InteropServices.InAttribute()] System.Int16 Flags);
         
         [System.Runtime.InteropServices.DispIdAttribute(28)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern Visio.IVShape InsertFromFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName, [System.Runtime.InteropServices.InAttribute()] System.Int16 Flags);
         
         [System.Runtime.InteropServices.DispIdAttribute(29)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern Visio.IVShape InsertObject([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ClassOrProgID, [System.Runtime.InteropServices.InAttribute()] System.Int16 Flags);
         
         [System.Runtime.InteropServices.DispIdAttribute(30)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern Visio.IVWindow OpenDrawWindow();
         
         /// <summary>
@@ -120,6 +138,7 @@ namespace Visio
         /// reported by the server.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(31)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern System.Int16 DropMany([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_VARIANT)] ref System.Array ObjectsToInstance, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array xyArray, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_I2)] out System.Array IDArray);
         
         /// <summary>
@@ -127,6 +146,7 @@ namespace Visio
         /// formulaArray is allocated by the server and returned through out.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(32)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetFormulas([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_I2)] ref System.Array SID_SRCStream, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_VARIANT)] out System.Array formulaArray);
         
         /// <summary>
@@ -134,6 +154,7 @@ namespace Visio
         /// the order of SID_SRCStream.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(33)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetResults([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_I2)] ref System.Array SID_SRCStream, [System.Runtime.InteropServices.InAttribute()] System.Int16 Flags, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_VARIANT)] ref System.Array UnitsNamesOrCodes, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_VARIANT)] out System.Array resultArray);
         
         /// <summary>
@@ -141,6 +162,7 @@ namespace Visio
         /// reported by the server.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(34)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern System.Int16 SetFormulas([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_I2)] ref System.Array SID_SRCStream, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_VARIANT)] ref System.Array formulaArray, [System.Runtime.InteropServices.InAttribute()] System.Int16 Flags);
         
         /// <summary>
@@ -148,9 +170,11 @@ namespace Visio
         /// where Flags precedes the units array.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(35)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern System.Int16 SetResults([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_I2)] ref System.Array SID_SRCStream, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_VARIANT)] ref System.Array UnitsNamesOrCodes, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_VARIANT)] ref System.Array resultArray, [System.Runtime.InteropServices.InAttribute()] System.Int16 Flags);
         
         [System.Runtime.InteropServices.DispIdAttribute(38)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void Layout();
         
         /// <summary>
@@ -158,6 +182,7 @@ namespace Visio
         /// top, which is not the usual left, top order.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(39)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void BoundingBox([System.Runtime.InteropServices.InAttribute()] System.Int16 Flags, out double lpr8Left, out double lpr8Bottom, out double lpr8Right, out double lpr8Top);
         
         /// <summary>
@@ -165,12 +190,14 @@ namespace Visio
         /// distinct, so neither may be collapsed into the other.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(45)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern System.Int16 DropManyU([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_VARIANT)] ref System.Array ObjectsToInstance, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array xyArray, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_I2)] out System.Array IDArray);
         
         /// <summary>
         /// This matches GetFormulas apart from DispId 46.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(46)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void GetFormulasU([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_I2)] ref System.Array SID_SRCStream, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_VARIANT)] out System.Array formulaArray);
         
         /// <summary>
@@ -180,6 +207,7 @@ namespace Visio
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(47)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern Visio.IVShape DrawNURBS([System.Runtime.InteropServices.InAttribute()] System.Int16 degree, [System.Runtime.InteropServices.InAttribute()] System.Int16 Flags, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array xyArray, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType = System.Runtime.InteropServices.VarEnum.VT_R8)] ref System.Array knots, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.OptionalAttribute()] object weights);
         
         /// <summary>
@@ -188,9 +216,11 @@ namespace Visio
         /// Renumbering any DispId here makes late-bound calls reach a different member or fail.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743864)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void PrintTile([System.Runtime.InteropServices.InAttribute()] int nTile);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610743865)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void ResizeToFitContents();
         
         /// <summary>
@@ -198,6 +228,7 @@ namespace Visio
         /// zero.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743866)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void Paste([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.OptionalAttribute()] object Flags);
         
         /// <summary>
@@ -205,6 +236,7 @@ namespace Visio
         /// other.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743867)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         public virtual extern void PasteSpecial([System.Runtime.InteropServices.InAttribute()] int Format, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.OptionalAttribute()] object Link, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] [System.Runtime.InteropServices.OptionalAttribute()] object DisplayAsIcon);
     }
 }
