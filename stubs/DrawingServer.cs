@@ -90,10 +90,11 @@ namespace Stubs
             return shape;
         }
         
-        private static void MustExist(string fileName)
+        private static IVShape Imported(string fileName)
         {
             if (!File.Exists(fileName))
                 throw new FileNotFoundException("No such file to import.", fileName);
+            return new Shape("import", 0, 0, 0, 0);
         }
         
         public void old_Paste() => Log("old_Paste");
@@ -139,8 +140,7 @@ namespace Stubs
         public IVShape Import(string FileName)
         {
             Log("Import", FileName);
-            MustExist(FileName);
-            return new Shape("import", 0, 0, 0, 0);
+            return Imported(FileName);
         }
         
         public void Export(string FileName)
@@ -174,8 +174,7 @@ namespace Stubs
         public IVShape InsertFromFile(string FileName, short Flags)
         {
             Log("InsertFromFile", FileName, Flags);
-            MustExist(FileName);
-            return new Shape("import", 0, 0, 0, 0);
+            return Imported(FileName);
         }
         
         public IVShape InsertObject(string ClassOrProgID, short Flags)
