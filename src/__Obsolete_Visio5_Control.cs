@@ -17,7 +17,7 @@ namespace Visio
         
         /// <summary>
         /// FRestricted hides this member from type-library browsers; it keeps dispatch slot 10 so
-        /// older callers still bind. Paste at 127 replaces it and takes an optional flags argument.
+        /// older callers still bind. Paste at 1610743866 replaces it and takes an optional flags argument.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
@@ -26,7 +26,7 @@ namespace Visio
         
         /// <summary>
         /// Also restricted and kept for dispatch slot 16. Format is a 16-bit value here, while
-        /// PasteSpecial at 130 takes a 32-bit int, so the two are not interchangeable.
+        /// PasteSpecial at 1610743867 takes a 32-bit int, so the two are not interchangeable.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
