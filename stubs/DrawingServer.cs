@@ -27,7 +27,7 @@ namespace Stubs
         private static IntPtr factory;
         
         [DllImport("ole32.dll")]
-        private static extern int CoRegisterClassObject(ref Guid rclsid, IntPtr pUnk, uint dwClsContext, uint flags, out uint lpdwRegister);
+        private static extern int CoRegisterClassObject(ref Guid rclsid, IntPtr pUnk, RegistrationClassContext dwClsContext, RegistrationConnectionType flags, out uint lpdwRegister);
         
         /// <summary>Registers the page's class factory with COM; a second call does nothing.</summary>
         public static void Start()
@@ -36,7 +36,7 @@ namespace Stubs
                 return;
             factory = Marshal.GetComInterfaceForObject(new PageFactory(), typeof(IClassFactory));
             Guid clsid = typeof(__Obsolete_Visio5_Control).GUID;
-            Marshal.ThrowExceptionForHR(CoRegisterClassObject(ref clsid, factory, 1, 1, out _));
+            Marshal.ThrowExceptionForHR(CoRegisterClassObject(ref clsid, factory, RegistrationClassContext.InProcessServer, RegistrationConnectionType.MultipleUse, out _));
         }
     }
     
